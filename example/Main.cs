@@ -5,7 +5,7 @@ var ads = new[] { new Texture2D { name = "ad0" }, new Texture2D { name = "ad1" }
 var rotator = new AdRotator { AdBanner = new GUITexture { texture = ads[0] }, ad_tex = ads };
 var interstitial = new AdmobInterstitial();
 interstitial.Awake();
-rotator.Main();
+rotator.Start();
 for (var second = 1; second <= 6; second++)
 {
     interstitial.Update();

@@ -7,6 +7,7 @@ public class AdRotator : MonoBehaviour
 {
     public virtual void Start()
     {
+        Main();
     }
 
     // Update is called once per frame
